@@ -1,0 +1,6 @@
+namespace torneTec.FlexRayMM.BusConfigurationManager.Interfaces
+{
+    public interface IBusConfigurationManager
+    {
+    }
+}

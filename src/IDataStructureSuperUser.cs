@@ -1,0 +1,6 @@
+namespace torneTec.FlexRayMM.FlexRayDataModel.Interfaces
+{
+    public interface IDataStructureSuperUser
+    {
+    }
+}

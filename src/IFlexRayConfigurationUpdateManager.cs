@@ -1,0 +1,6 @@
+namespace torneTec.FlexRayMM.FlexRayConfigurationUpdateManager.Interfaces
+{
+    public interface IFlexRayConfigurationUpdateManager
+    {
+    }
+}
